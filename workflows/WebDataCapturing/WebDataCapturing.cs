@@ -1,0 +1,8 @@
+using System.Activities;
+
+namespace Robot2_DataCapturing
+{
+    public class WebDataCapturing : Activity
+    {
+    }
+}
